@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using JALNOREL.Portal.Contract;
+using JALNOREL.Portal.Contract.PostDto;
+using JALNOREL.Portal.Contract.QueryDto;
+using JALNOREL.Utility.Domain;
+using Microsoft.Extensions.Caching.Memory;
+
+namespace JALNOREL.Portal.Client.Clients
+{
+    /// <summary>
+    /// 素材标签
+    /// </summary>
+    public class MaterialLableClientService : PortalBaseRestClient
+    {
+        /// <summary>
+        /// 对应的服务名称
+        /// </summary>
+        protected override string Controller => "MaterialLable";
+
+        /// <summary>
+        /// 根据编号获取对象信息
+        /// </summary>
+        /// <param name="id">编号</param>
+        /// <returns></returns>
+        public ResultTDto<MaterialLableDto> GetObjectById(int id)
+        {
+            // The {id} placeholder is filled from the argument and URL-encoded.
+            return HttpClient.GetForObject<ResultTDto<MaterialLableDto>>(Method("GetObjectById?id={id}"), id);
+        }
+
+        /// <summary>
+        /// 保存对象(添加与修改)
+        /// </summary>
+        /// <param name="pars">保存参数</param>
+        /// <returns></returns>
+        public ResultTDto<bool> Save(MaterialLablePostDto pars)
+        {
+            // Add and modify share this endpoint. The reply is a ResultTDto<bool>.
+            return HttpClient.PostForObject<ResultTDto<bool>>(Method("Save"), pars);
+        }
+
+        /// <summary>
+        /// 根据查询条件获取列表
+        /// </summary>
+        /// <param name="searchDto">查询对象</param>
+        /// <returns></returns>
+        public ResultTDto<IList<MaterialLableDto>> GetObjectList(MaterialLableSearchDto searchDto)
+        {
+            // This returns the full unpaged list in ResultTDto.
+            return HttpClient.PostForObject<ResultTDto<IList<MaterialLableDto>>>(Method("GetObjectList"), searchDto);
+        }
+
+        /// <summary>
+        /// 根据查询条件获取分页列表
+        /// </summary>
+        /// <param name="searchDto">查询对象</param>
+        /// <returns></returns>
+        public PagedList<MaterialLableDto> GetObjectListBySearch(MaterialLableSearchDto searchDto)
+        {
+            // This posts the same search type as GetObjectList but returns a bare PagedList.
+            return HttpClient.PostForObject<PagedList<MaterialLableDto>>(Method("GetObjectListBySearch"), searchDto);
+        }
+    }
+}

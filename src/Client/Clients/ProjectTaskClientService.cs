@@ -1,0 +1,70 @@
+using JALNOREL.Portal.Contract;
+using JALNOREL.Portal.Contract.PostDto;
+using JALNOREL.Portal.Contract.QueryDto;
+using JALNOREL.Utility.Domain;
+using Microsoft.Extensions.Caching.Memory;
+
+namespace JALNOREL.Portal.Client.Clients
+{
+    /// <summary>
+    /// 系统定义-开发任务
+    /// </summary>
+    public class ProjectTaskClientService : PortalBaseRestClient
+    {
+        /// <summary>
+        /// 对应的服务名称
+        /// </summary>
+        protected override string Controller => "ProjectTask";
+
+        /// <summary>
+        /// 根据编号获取对象信息
+        /// </summary>
+        /// <param name="id">编号</param>
+        /// <returns></returns>
+        public ResultTDto<ProjectTaskDto> GetObjectById(int id)
+        {
+            // The {id} placeholder is filled from the argument and URL-encoded.
+            return HttpClient.GetForObject<ResultTDto<ProjectTaskDto>>(Method("GetObjectById?id={id}"), id);
+        }
+
+
+        /// <summary>
+        /// 保存对象(添加与修改)
+        /// </summary>
+        /// <param name="pars">保存参数</param>
+        /// <returns></returns>
+        public ResultTDto<bool> Save(ProjectTaskPostDto pars)
+        {
+            // Add and modify share this endpoint. The reply is a ResultTDto<bool>.
+            return HttpClient.PostForObject<ResultTDto<bool>>(Method("Save"), pars);
+
+        }
+
+
+
+        /// <summary>
+        /// 根据查询条件获取分页列表
+        /// </summary>
+        /// <param name="searchDto">查询对象</param>
+        /// <returns></returns>
+        public PagedList<ProjectTaskDto> GetObjectListBySearch(ProjectTaskSearchDto searchDto)
+        {
+            // The search object is posted as the body. The reply is a bare PagedList.
+            return HttpClient.PostForObject<PagedList<ProjectTaskDto>>(Method("GetObjectListBySearch"), searchDto);
+        }
+
+        /// <summary>
+        /// 批量添加
+        /// </summary>
+        /// <param name="pars">保存参数</param>
+        /// <returns></returns>
+        public ResultTDto<bool> AddBatch(ProjectTaskAddBatchPostDto pars)
+        {
+            // Many tasks are sent in one request, and the reply is a single bool for the whole
+            // batch, not one per task.
+            return HttpClient.PostForObject<ResultTDto<bool>>(Method("AddBatch"), pars);
+        }
+
+
+    }
+}

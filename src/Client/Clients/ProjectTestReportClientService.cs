@@ -1,0 +1,56 @@
+using JALNOREL.Portal.Contract;
+using JALNOREL.Portal.Contract.PostDto;
+using JALNOREL.Portal.Contract.QueryDto;
+using JALNOREL.Utility.Domain;
+using Microsoft.Extensions.Caching.Memory;
+
+namespace JALNOREL.Portal.Client.Clients
+{
+    /// <summary>
+    /// 系统定义-测试报告
+    /// </summary>
+    public class ProjectTestReportClientService : PortalBaseRestClient
+    {
+        /// <summary>
+        /// 对应的服务名称
+        /// </summary>
+        protected override string Controller => "ProjectTestReport";
+
+        /// <summary>
+        /// 根据编号获取对象信息
+        /// </summary>
+        /// <param name="id">编号</param>
+        /// <returns></returns>
+        public ResultTDto<ProjectTestReportDto> GetObjectById(int id)
+        {
+            // The {id} placeholder is filled from the argument and URL-encoded.
+            return HttpClient.GetForObject<ResultTDto<ProjectTestReportDto>>(Method("GetObjectById?id={id}"), id);
+        }
+
+
+        /// <summary>
+        /// 保存对象(添加与修改)
+        /// </summary>
+        /// <param name="pars">保存参数</param>
+        /// <returns></returns>
+        public ResultTDto<bool> Save(ProjectTestReportPostDto pars)
+        {
+            // Add and modify share this endpoint. The reply is a ResultTDto<bool>.
+            return HttpClient.PostForObject<ResultTDto<bool>>(Method("Save"), pars);
+
+        }
+
+
+        /// <summary>
+        /// 根据查询条件获取分页列表
+        /// </summary>
+        /// <param name="searchDto">查询对象</param>
+        /// <returns></returns>
+        public PagedList<ProjectTestReportDto> GetObjectListBySearch(ProjectTestReportSearchDto searchDto)
+        {
+            // The search object is posted as the body. The reply is a bare PagedList.
+            return HttpClient.PostForObject<PagedList<ProjectTestReportDto>>(Method("GetObjectListBySearch"), searchDto);
+        }
+
+    }
+}
