@@ -1,6 +1,5 @@
 using Spring.Http;
 using Spring.Http.Client;
-using Spring.Http.Client.Classic;
 using Spring.Http.Client.Interceptor;
 
 namespace JALNOREL.Portal.Client

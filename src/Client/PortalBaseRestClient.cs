@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
-using JALNOREL.Utility.Exceptions;
 using JALNOREL.Utility.Security;
 using Spring.Http;
 using Spring.Http.Client;
 using Spring.Http.Client.Interceptor;
 using Spring.Http.Converters.Json;
-using Spring.Json;
 using Spring.Rest.Client;
 
 namespace JALNOREL.Portal.Client

@@ -8,7 +8,6 @@ using Microsoft.AspNetCore.Mvc;
 using DotNetCore.CAP;
 using System.Text.Json.Serialization;
 using Microsoft.Extensions.Caching.Memory;
-using JALNOREL.Utility.Utils;
 using Newtonsoft.Json;
 
 namespace JALNOREL.Portal.Contract

@@ -1,4 +1,3 @@
-using JALNOREL.Dtos;
 using JALNOREL.Utility.Domain;
 using JALNOREL.Utility.Systems;
 using System;

@@ -457,4 +457,23 @@ namespace JALNOREL.Portal.Contract
         /// </summary>
         [Description("强制为否")] CompelNo=2,
     }
+
+    /// <summary>
+    /// The enums below are named by the customer DTOs; no code names their members yet.
+    /// </summary>
+    public enum PromotionChannelTypeDto
+    {
+    }
+
+    public enum UserSexDto
+    {
+    }
+
+    public enum CustomerStatusDto
+    {
+    }
+
+    public enum SellerTypeDto
+    {
+    }
 }

@@ -1,6 +1,5 @@
 using JALNOREL.Utility;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Model;
 using Spring.Http.Converters.Json;
 using System;
 using System.Collections.Generic;

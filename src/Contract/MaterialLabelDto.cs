@@ -1,4 +1,3 @@
-using JALNOREL.Utility.Dtos;
 using System.ComponentModel.DataAnnotations;
 using JALNOREL.Portal.Contract;
 namespace JALNOREL.Portal.Contract

@@ -2,7 +2,6 @@ using JALNOREL.Portal.Contract;
 using JALNOREL.Portal.Contract.PostDto;
 using JALNOREL.Portal.Contract.QueryDto;
 using JALNOREL.Utility.Domain;
-using Spring.Json;
 using System.Linq.Expressions;
 using JALNOREL.Portal.Utility;
 using Spring.Rest.Client;

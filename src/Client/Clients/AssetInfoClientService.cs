@@ -2,7 +2,6 @@ using JALNOREL.Portal.Contract;
 using JALNOREL.Portal.Contract.PostDto;
 using JALNOREL.Portal.Contract.QueryDto;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Entities;
 
 namespace JALNOREL.Portal.Client.Clients
 {

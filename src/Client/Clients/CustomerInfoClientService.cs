@@ -5,7 +5,6 @@ using JALNOREL.Portal.Contract;
 using JALNOREL.Portal.Contract.QueryDto;
 using JALNOREL.Portal.Contract.PostDto;
 using JALNOREL.Portal.Contract.ExternalDto;
-using JALNOREL.Dtos;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Options;
 using DotNetCore.CAP;

@@ -47,7 +47,7 @@ namespace JALNOREL.Portal.Client.Clients
         /// <returns></returns>
         public ResultTDto<bool> Delete(int id)
         {
-            return HttpClient.GetForObject<ResultTDto<bool>>(Method("GetObjectById?id={id}"), id);
+            return HttpClient.GetForObject<ResultTDto<bool>>(Method("Delete?id={id}"), id);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Dtos;
 using Spring.Http;
 using JALNOREL.Portal.Contract;
 using Microsoft.AspNetCore.Mvc;

@@ -1,4 +1,3 @@
-using JALNOREL.Portal.Contract.Dto;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,4 +1,3 @@
-using JALNOREL.Portal.Contract.Dto;
 using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Portal.Contract.PostDto

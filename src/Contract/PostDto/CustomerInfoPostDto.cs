@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using JALNOREL.Dtos;
-using JALNOREL.Portal.Contract.Dto;
 using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Portal.Contract.PostDto

@@ -1,4 +1,3 @@
-using JALNOREL.Portal.Contract.Dto;
 
 namespace JALNOREL.Portal.Contract.PostDto
 {

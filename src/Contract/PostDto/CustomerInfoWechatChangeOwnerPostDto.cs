@@ -1,4 +1,3 @@
-using JALNOREL.Portal.Contract.Dto;
 using JALNOREL.Portal.Contract.ExternalDto;
 
 namespace JALNOREL.Portal.Contract.PostDto

@@ -1,4 +1,3 @@
-using JALNOREL.Portal.Contract.Dto;
 using System.ComponentModel.DataAnnotations;
 
 namespace JALNOREL.Portal.Contract.PostDto

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using JALNOREL.Utility.Configuration;
 using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Portal.Contract.PostDto

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using JALNOREL.Utility.Configuration;
 using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Portal.Contract.PostDto

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using JALNOREL.Utility.Configuration;
 using JALNOREL.Utility.Domain;
 
 namespace JALNOREL.Portal.Contract.PostDto

@@ -1,4 +1,3 @@
-using JALNOREL.Dtos;
 using JALNOREL.Portal.Contract.QueryDto;
 using JALNOREL.Utility.Domain;
 using System;

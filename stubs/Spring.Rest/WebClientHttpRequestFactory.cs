@@ -1,0 +1,20 @@
+// Replacement for Spring.Rest's WebClientHttpRequestFactory (not served by any registry here):
+// own code written from its callers in src/Client, on System.Net.Http.
+namespace Spring.Http.Client
+{
+    /// <summary>
+    /// Sends the requests of a RestTemplate, each within Timeout milliseconds when it is set.
+    /// </summary>
+    public class WebClientHttpRequestFactory
+    {
+        private static readonly HttpClient Client = new HttpClient();
+
+        public int? Timeout { get; set; }
+
+        public HttpResponseMessage Execute(HttpRequestMessage request)
+        {
+            using var cancellation = Timeout == null ? new CancellationTokenSource() : new CancellationTokenSource(Timeout.Value);
+            return Client.Send(request, cancellation.Token);
+        }
+    }
+}
