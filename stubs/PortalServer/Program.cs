@@ -1,0 +1,2 @@
+// Stand-in for the portal service: see PortalServer.cs.
+JALNOREL.Portal.Stubs.PortalServer.Start(args).WaitForShutdown();
