@@ -32,6 +32,8 @@ namespace JALNOREL.Portal.Stubs
 
     internal class PortalService
     {
+        private static readonly JsonSerializer Lenient = JsonSerializer.Create(new JsonSerializerSettings { Error = (sender, error) => error.ErrorContext.Handled = true });
+
         private static readonly string[] WriteActions = { "Save", "Create", "Add", "AddBatch", "SaveBatch" };
 
         private readonly string authorization;
@@ -172,7 +174,8 @@ namespace JALNOREL.Portal.Stubs
         }
 
         /// <summary>
-        /// The reply in the shape of the client method's return type.
+        /// The reply in the shape of the client method's return type; each row is read as the
+        /// declared row type, leaving out the fields that do not fit it.
         /// </summary>
         private static JToken Shape(Type type, List<JObject> rows, JObject body)
         {
@@ -182,28 +185,34 @@ namespace JALNOREL.Portal.Stubs
                 var index = Math.Max((int?)Field(paging, "PageIndex") ?? 1, 1);
                 var size = (int?)Field(paging, "PageSize") ?? 0;
                 var page = size > 0 ? rows.Skip((index - 1) * size).Take(size) : rows;
-                return new JObject { ["Items"] = new JArray(page.Select(row => row.DeepClone())), ["TotalCount"] = rows.Count, ["PageIndex"] = index, ["PageSize"] = size };
+                return new JObject { ["Items"] = Project(page, type.GetGenericArguments()[0]), ["TotalCount"] = rows.Count, ["PageIndex"] = index, ["PageSize"] = size };
             }
 
             var reply = new JObject { ["Success"] = true };
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(ResultTDto<>))
             {
                 var data = type.GetGenericArguments()[0];
+                var item = data.IsGenericType ? data.GetGenericArguments()[0] : data;
                 if (data == typeof(bool) || data == typeof(int))
                 {
                     reply["Data"] = data == typeof(bool) ? rows.Count > 0 : rows.Count;
                 }
                 else if (data != typeof(string) && typeof(IEnumerable).IsAssignableFrom(data))
                 {
-                    reply["Data"] = new JArray(rows.Select(row => row.DeepClone()));
+                    reply["Data"] = Project(item.IsClass && item != typeof(string) ? rows : new List<JObject>(), item);
                 }
-                else if (data != typeof(string) && data.IsClass)
+                else if (data != typeof(string) && data.IsClass && rows.Count > 0)
                 {
-                    reply["Data"] = rows.FirstOrDefault()?.DeepClone();
+                    reply["Data"] = Project(rows.Take(1), data).First;
                 }
             }
 
             return reply;
+        }
+
+        private static JArray Project(IEnumerable<JObject> rows, Type type)
+        {
+            return new JArray(rows.Select(row => JToken.FromObject(row.ToObject(type, Lenient), Lenient)));
         }
 
         private static JToken Field(JObject row, string name)

@@ -1,7 +1,3 @@
-using JALNOREL.Portal.Contract;
-using JALNOREL.Portal.Contract.PostDto;
-using Xunit;
-
 namespace JALNOREL.Portal.Tests
 {
     public class ContractDtoTests

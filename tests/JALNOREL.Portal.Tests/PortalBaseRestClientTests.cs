@@ -1,8 +1,6 @@
 using System.Net;
 using JALNOREL.Portal.Client;
-using JALNOREL.Portal.Client.Clients;
 using Spring.Http.Client.Interceptor;
-using Xunit;
 
 namespace JALNOREL.Portal.Tests
 {
