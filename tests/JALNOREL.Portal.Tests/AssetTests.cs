@@ -30,7 +30,7 @@ namespace JALNOREL.Portal.Tests
         public void AssetInfo_RoundTrip_ByCode_AndTheOtherCalls()
         {
             var client = Portal.Client<AssetInfoClientService>();
-            var asset = Portal.RoundTrip(mark => client.Save(new AssetInfoPostDto { Name = mark, AssetCode = "code-" + mark }),
+            var asset = Portal.RoundTrip(mark => client.Save(new AssetInfoPostDto { Name = mark, AssetCode = "A&B/#" + mark }),
                 () => client.GetObjectListBySearch(new AssetInfoSearchDto()).Items, row => row.Name, row => row.Id, client.GetObjectById);
 
             Assert.Equal(asset.Id, client.GetObjectByCode(asset.AssetCode).Data.Id);
