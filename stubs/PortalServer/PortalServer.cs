@@ -88,9 +88,9 @@ namespace JALNOREL.Portal.Stubs
         /// </summary>
         private static List<JObject> Apply(List<JObject> table, string action, bool isPost, JToken body, List<(string Key, JToken Value)> values)
         {
-            var isBatch = action.Contains("Batch") || action.Contains("Import");
             if (WriteActions.Contains(action, StringComparer.OrdinalIgnoreCase) || action.Contains("Import"))
             {
+                var isBatch = action.Contains("Batch") || action.Contains("Import");
                 var written = (isBatch ? BatchRows(body) : new[] { body as JObject }).Where(row => row != null).ToList();
                 written.ForEach(row => Store(table, row));
                 return written;
@@ -99,7 +99,7 @@ namespace JALNOREL.Portal.Stubs
             if (action.StartsWith("Delete", StringComparison.OrdinalIgnoreCase))
             {
                 var ids = values.Where(value => value.Key.Equals("Id", StringComparison.OrdinalIgnoreCase)).Select(value => Text(value.Value)).ToList();
-                var removed = table.Where(row => ids.Contains(Text(Field(row, "Id")))).ToList();
+                var removed = WithIds(table, ids);
                 removed.ForEach(row => table.Remove(row));
                 return removed;
             }
@@ -109,7 +109,7 @@ namespace JALNOREL.Portal.Stubs
             if (isPost && !isRead && body is JObject changes && (!IsEmpty(Field(changes, "Id")) || Field(changes, "Ids") is JArray))
             {
                 var ids = Field(changes, "Ids") is JArray list ? list.Select(Text).ToList() : new List<string> { Text(Field(changes, "Id")) };
-                var merged = table.Where(row => ids.Contains(Text(Field(row, "Id")))).ToList();
+                var merged = WithIds(table, ids);
                 foreach (var property in changes.Properties().Where(property => property.Name != "Id" && property.Name != "Ids"))
                 {
                     merged.ForEach(row => Set(row, property.Name, property.Value.DeepClone()));
@@ -119,6 +119,11 @@ namespace JALNOREL.Portal.Stubs
             }
 
             return table.Where(row => values.All(value => Matches(row, value.Key, value.Value))).ToList();
+        }
+
+        private static List<JObject> WithIds(List<JObject> table, List<string> ids)
+        {
+            return table.Where(row => ids.Contains(Text(Field(row, "Id")))).ToList();
         }
 
         /// <summary>

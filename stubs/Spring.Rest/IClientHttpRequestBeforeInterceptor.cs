@@ -32,7 +32,6 @@ namespace Spring.Http
 
         public string this[string name]
         {
-            get => request.Headers.TryGetValues(name, out var values) ? string.Join(",", values) : null;
             set
             {
                 request.Headers.Remove(name);

@@ -15,9 +15,9 @@ namespace JALNOREL.Portal.Tests
         private static readonly Lazy<string> BaseAddress = new(() =>
             PortalServer.Start(new[] { "--urls", "http://127.0.0.1:0", "--ApiKey", ApiKey }).Urls.First());
 
-        public static T Client<T>(string apiKey = ApiKey, RestTemplate template = null) where T : PortalBaseRestClient, new()
+        public static T Client<T>(string apiKey = ApiKey) where T : PortalBaseRestClient, new()
         {
-            return new T { HttpClient = template ?? new RestTemplate(BaseAddress.Value), ComponentName = "portal", Version = "v1", APIAuthKey = apiKey };
+            return new T { HttpClient = Template(), ComponentName = "portal", Version = "v1", APIAuthKey = apiKey };
         }
 
         public static RestTemplate Template()
