@@ -36,7 +36,7 @@ namespace JALNOREL.Portal.Client
             if (timeoutSeconds != null && timeoutSeconds > 0)
             {
                 // Timeout is given in milliseconds; for example, 30 seconds becomes 30000.
-                HttpClient.RequestFactory = new WebClientHttpRequestFactory() { Timeout = timeoutSeconds * 1000 };
+                HttpClient.RequestFactory = new WebClientHttpRequestFactory() { Timeout = timeoutSeconds.Value * 1000 };
             }
 
             // The clients are set up only once: if a signing interceptor is already present, the

@@ -3,17 +3,17 @@
 namespace Spring.Http.Client
 {
     /// <summary>
-    /// Sends the requests of a RestTemplate, each within Timeout milliseconds when it is set.
+    /// Sends the requests of a RestTemplate, each within Timeout milliseconds when it is positive.
     /// </summary>
     public class WebClientHttpRequestFactory
     {
         private static readonly HttpClient Client = new HttpClient();
 
-        public int? Timeout { get; set; }
+        public int Timeout { get; set; }
 
         public HttpResponseMessage Execute(HttpRequestMessage request)
         {
-            using var cancellation = Timeout == null ? new CancellationTokenSource() : new CancellationTokenSource(Timeout.Value);
+            using var cancellation = Timeout > 0 ? new CancellationTokenSource(Timeout) : new CancellationTokenSource();
             return Client.Send(request, cancellation.Token);
         }
     }
