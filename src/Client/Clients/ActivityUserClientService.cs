@@ -49,9 +49,9 @@ namespace JALNOREL.Portal.Client.Clients
         /// <returns></returns>
         public ResultTDto<bool> CheckExist(int id,int? activityId,string userNumber)
         {
-            // The array order must match the placeholder order: id, activityId, userNumber. A null
+            // The argument order must match the placeholder order: id, activityId, userNumber. A null
             // activityId still takes its slot.
-            return HttpClient.GetForObject<ResultTDto<bool>>(Method("CheckExist?id={id}&activityId={activityId}&userNumber={userNumber}"), new object[3] { id, activityId, userNumber });
+            return HttpClient.GetForObject<ResultTDto<bool>>(Method("CheckExist?id={id}&activityId={activityId}&userNumber={userNumber}"), id, activityId, userNumber);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace JALNOREL.Portal.Client.Clients
         {
             // Sends the boolean as a query value; clearSignedUser decides whether signed-up users
             // are removed as well.
-            return HttpClient.GetForObject<ResultTDto<bool>>(Method("ActivityReset?activityId={activityId}&clearSignedUser={clearSignedUser}"), new object[2] { activityId, clearSignedUser });
+            return HttpClient.GetForObject<ResultTDto<bool>>(Method("ActivityReset?activityId={activityId}&clearSignedUser={clearSignedUser}"), activityId, clearSignedUser);
         }
 
     }

@@ -49,9 +49,9 @@ namespace JALNOREL.Portal.Client.Clients
         /// <returns></returns>
         public ResultTDto<bool> CheckExist(int id,string name)
         {
-            // The array order must match the placeholders, id first and then name, which is
+            // The argument order must match the placeholders, id first and then name, which is
             // expanded with escaping.
-            return HttpClient.GetForObject<ResultTDto<bool>>(Method("CheckExist?id={id}&name={name}"), new object[2] { id, name });
+            return HttpClient.GetForObject<ResultTDto<bool>>(Method("CheckExist?id={id}&name={name}"), id, name);
         }
 
     }
