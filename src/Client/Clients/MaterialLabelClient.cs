@@ -13,8 +13,7 @@ namespace JALNOREL.Portal.Client.Clients
 		public ResultTDto<MaterialLabelDto> GetObjectById(int id)
 		{
 			// The {id} placeholder in the URI template is filled from the id argument.
-			var result = HttpClient.GetForObject<ResultTDto<MaterialLabelDto>>(Method("GetObjectById?id={id}"), id);
-			return result;
+			return HttpClient.GetForObject<ResultTDto<MaterialLabelDto>>(Method("GetObjectById?id={id}"), id);
 		}
 
 		/// <summary>
@@ -22,35 +21,30 @@ namespace JALNOREL.Portal.Client.Clients
 		/// </summary>
 		public ResultTDto<bool> Save([FromBody] JALNOREL.Portal.Contract.PostDto.MaterialLabelPostDto pars)
 		{
-			var result = HttpClient.PostForObject<ResultTDto<bool>>(Method("Save"), pars);
-			return result;
+			return HttpClient.PostForObject<ResultTDto<bool>>(Method("Save"), pars);
 		}
 
 		public ResultTDto<IList<MaterialLabelDto>> GetObjectList(JALNOREL.Portal.Contract.QueryDto.MaterialLabelSearchDto searchDto)
 		{
 			// The criteria, including nested paging and order objects, travel in the POST body.
-			var result = HttpClient.PostForObject<ResultTDto<IList<MaterialLabelDto>>>(Method("GetObjectList"), searchDto);
-			return result;
+			return HttpClient.PostForObject<ResultTDto<IList<MaterialLabelDto>>>(Method("GetObjectList"), searchDto);
 		}
 
 		public PagedList<MaterialLabelDto> GetObjectListBySearch(JALNOREL.Portal.Contract.QueryDto.MaterialLabelSearchDto searchDto)
 		{
 			// Returns the paged list directly, without the ResultTDto wrapper the other calls use.
-			var result = HttpClient.PostForObject<PagedList<MaterialLabelDto>>(Method("GetObjectListBySearch"), searchDto);
-			return result;
+			return HttpClient.PostForObject<PagedList<MaterialLabelDto>>(Method("GetObjectListBySearch"), searchDto);
 		}
 
 		public ResultTDto<MaterialLabelDto> GetMaterialLabelByMaterialId(int materialId)
 		{
-			var result = HttpClient.GetForObject<ResultTDto<MaterialLabelDto>>(Method("GetMaterialLabelByMaterialId?materialId={materialId}"), materialId);
-			return result;
+			return HttpClient.GetForObject<ResultTDto<MaterialLabelDto>>(Method("GetMaterialLabelByMaterialId?materialId={materialId}"), materialId);
 		}
 
 		public ResultTDto<bool> Delete(int id)
 		{
 			// Deletion goes over GET with the id in the query string.
-			var result = HttpClient.GetForObject<ResultTDto<bool>>(Method("Delete?id={id}"), id);
-			return result;
+			return HttpClient.GetForObject<ResultTDto<bool>>(Method("Delete?id={id}"), id);
 		}
 
 	}
