@@ -8,6 +8,7 @@ using JALNOREL.Portal.Contract.ExternalDto;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Options;
 using DotNetCore.CAP;
+using JALNOREL.Portal.Utility;
 
 
 namespace JALNOREL.Portal.Client.Clients
@@ -341,7 +342,7 @@ namespace JALNOREL.Portal.Client.Clients
 					throw new Exception("参数pars不能为空");
 			}
 			// Subscribers bind to this exact topic string, so renaming it silently stops delivery.
-			capPublisher.Publish("JALNOREL.Portal.AddGrandTotal", pars);
+			capPublisher.Publish(MCConst.CapQueueName_AddGrandTotal, pars);
 		}
 		public static void CancelGrandTotal(ICapPublisher capPublisher, CustomerInfoGrandTotalPostDto pars) 
 		{
@@ -353,7 +354,7 @@ namespace JALNOREL.Portal.Client.Clients
 			{
 					throw new Exception("参数pars不能为空");
 			}
-			capPublisher.Publish("JALNOREL.Portal.CancelGrandTotal", pars);
+			capPublisher.Publish(MCConst.CapQueueName_CancelGrandTotal, pars);
 		}
 		public static void SoldUpdate(ICapPublisher capPublisher, CustomerInfoSoldUpdatePostDto pars) 
 		{
@@ -365,7 +366,7 @@ namespace JALNOREL.Portal.Client.Clients
 			{
 					throw new Exception("参数pars不能为空");
 			}
-			capPublisher.Publish("JALNOREL.Portal.SoldUpdate", pars);
+			capPublisher.Publish(MCConst.CapQueueName_SoldUpdate, pars);
 		}
 		public static void UpdateLastSoldTime(ICapPublisher capPublisher, CustomerInfoUpdateLastSoldTimePostDto pars) 
 		{
@@ -377,7 +378,7 @@ namespace JALNOREL.Portal.Client.Clients
 			{
 					throw new Exception("参数pars不能为空");
 			}
-			capPublisher.Publish("JALNOREL.Portal.UpdateLastSoldTime", pars);
+			capPublisher.Publish(MCConst.CapQueueName_UpdateLastSoldTime, pars);
 		}
 		/// <summary>
 		/// Takes CustomerAddTotalCommissionPostDto, unlike the instance method's id and amount
@@ -393,7 +394,7 @@ namespace JALNOREL.Portal.Client.Clients
 			{
 					throw new Exception("参数pars不能为空");
 			}
-			capPublisher.Publish("JALNOREL.Portal.AddTotalCommission", pars);
+			capPublisher.Publish(MCConst.CapQueueName_AddTotalCommission, pars);
 		}
 		public static void UpdateScore(ICapPublisher capPublisher, CustomerInfoUpdateScorePostDto pars) 
 		{
@@ -407,7 +408,7 @@ namespace JALNOREL.Portal.Client.Clients
 			}
 			// The topic is CustomerUpdateScore, not UpdateScore. Keep it in step with the
 			// subscriber, not with the method name.
-			capPublisher.Publish("JALNOREL.Portal.CustomerUpdateScore", pars);
+			capPublisher.Publish(MCConst.CapQueueName_CustomerUpdateScore, pars);
 		}
 		public static void SetCustomerFirstOrderUserId(ICapPublisher capPublisher, CustomerInfoSetFirstOrderUserIdPostDto pars) 
 		{
@@ -419,7 +420,7 @@ namespace JALNOREL.Portal.Client.Clients
 			{
 					throw new Exception("参数pars不能为空");
 			}
-			capPublisher.Publish("JALNOREL.Portal.SetCustomerFirstOrderUserId", pars);
+			capPublisher.Publish(MCConst.CapQueueName_SetCustomerFirstOrderUserId, pars);
 		}
 		public static void ClearCustomerFirstOrderUserId(ICapPublisher capPublisher, CustomerInfoClearFirstOrderUserIdPostDto pars) 
 		{
@@ -431,7 +432,7 @@ namespace JALNOREL.Portal.Client.Clients
 			{
 					throw new Exception("参数pars不能为空");
 			}
-			capPublisher.Publish("JALNOREL.Portal.ClearCustomerFirstOrderUserId", pars);
+			capPublisher.Publish(MCConst.CapQueueName_ClearCustomerFirstOrderUserId, pars);
 		}
 		public static void SetCustomerTransferToSecondLine(ICapPublisher capPublisher, CustomerTransferToSecondLinePostDto pars) 
 		{
@@ -443,7 +444,7 @@ namespace JALNOREL.Portal.Client.Clients
 			{
 					throw new Exception("参数pars不能为空");
 			}
-			capPublisher.Publish("JALNOREL.Portal.SetCustomerTransferToSecondLine", pars);
+			capPublisher.Publish(MCConst.CapQueueName_SetCustomerTransferToSecondLine, pars);
 		}
 		public static void SetCustomerLinkWechatInfoIsProtect(ICapPublisher capPublisher, CustomerLinkWechatInfoSetIsProtectPostDto pars) 
 		{
@@ -457,7 +458,7 @@ namespace JALNOREL.Portal.Client.Clients
 			}
 			// The topic name differs from the method name. Consumers listen on
 			// SetCustomerProtectWhenSecondLineOrder.
-			capPublisher.Publish("JALNOREL.Portal.SetCustomerProtectWhenSecondLineOrder", pars);
+			capPublisher.Publish(MCConst.CapQueueName_SetCustomerProtectWhenSecondLineOrder, pars);
 		}
 		/// <summary>
 		/// This update has no direct HTTP counterpart in this class; it is only ever published as a
@@ -473,7 +474,7 @@ namespace JALNOREL.Portal.Client.Clients
 			{
 					throw new Exception("参数pars不能为空");
 			}
-			capPublisher.Publish("JALNOREL.Portal.CustomerUpdatePrimaryLinkWechatInfo", pars);
+			capPublisher.Publish(MCConst.CapQueueName_CustomerUpdatePrimaryLinkWechatInfo, pars);
 		}
     }
 
