@@ -28,10 +28,10 @@ public class RegionClientService : PortalBaseRestClient
     /// <summary>
     /// 获取对象集
     /// </summary>
-    public ResultTDto<System.Collections.Generic.IList<RegionDto>> GetObjectList(QueryDto.RegionSearchDto searchDto)
+    public ResultTDto<IList<RegionDto>> GetObjectList(QueryDto.RegionSearchDto searchDto)
     {
         // Returns the whole matching list, without paging, unlike GetObjectListBySearch.
-        return HttpClient.PostForObject<ResultTDto<System.Collections.Generic.IList<RegionDto>>>(Method("GetObjectList"), searchDto);
+        return HttpClient.PostForObject<ResultTDto<IList<RegionDto>>>(Method("GetObjectList"), searchDto);
     }
     /// <summary>
     /// 获取对象分页集

@@ -43,9 +43,9 @@ public class SMSAccountClientService : PortalBaseRestClient
     }
 
     /// <summary>获取全部帐户清单</summary>
-    public ResultTDto<System.Collections.Generic.IList<SMSAccountDto>> GetObjectList()
+    public ResultTDto<IList<SMSAccountDto>> GetObjectList()
     {
         // A GET with no filter, so the entire account list is returned in one response.
-        return HttpClient.GetForObject<ResultTDto<System.Collections.Generic.IList<SMSAccountDto>>>(Method("GetObjectList"));
+        return HttpClient.GetForObject<ResultTDto<IList<SMSAccountDto>>>(Method("GetObjectList"));
     }
 }

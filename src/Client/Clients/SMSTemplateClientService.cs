@@ -23,10 +23,10 @@ public class SMSTemplateClientService : PortalBaseRestClient
     }
 
     /// <summary>获取全部短信模板</summary>
-    public ResultTDto<System.Collections.Generic.IList<SMSTemplateDto>> GetObjectList()
+    public ResultTDto<IList<SMSTemplateDto>> GetObjectList()
     {
         // A GET with no filter, so every template comes back in one unpaged list.
-        return HttpClient.GetForObject<ResultTDto<System.Collections.Generic.IList<SMSTemplateDto>>>(Method("GetObjectList"));
+        return HttpClient.GetForObject<ResultTDto<IList<SMSTemplateDto>>>(Method("GetObjectList"));
     }
 
     /// <summary>保存</summary> 
