@@ -78,7 +78,7 @@ namespace JALNOREL.Portal.Contract.PostDto
         public List<int>? LableIds { get; set; }
 
         /// <summary>
-        /// passthough营销资料标签Id列表
+        /// 营销资料标签Id列表
         /// </summary>
         public string? MaterialLableIds
         {
