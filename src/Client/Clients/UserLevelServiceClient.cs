@@ -9,7 +9,7 @@ using JALNOREL.Utility.Domain;
 /// </summary>
 public class UserLevelServiceClient : PortalBaseRestClient
 {
-	protected override string Controller { get { return $"UserLevel"; } }
+	protected override string Controller { get { return "UserLevel"; } }
     /// <summary>
     /// 通过Id获取对象
     /// </summary>
